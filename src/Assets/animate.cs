@@ -1,6 +1,11 @@
 using UnityEngine;
 
 public partial class animate : MonoBehaviour {
+	Animator anim;
+	AudioSource[] sounds;
+	AudioSource noise1;
+	int x, x1;
+	float speedfloat, speedfloat1;
 
 	// Use this for initialization
     void Start()
