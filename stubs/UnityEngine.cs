@@ -1,4 +1,4 @@
-// Stands in for Unity: each engine call prints what it is told, and Main does Unity's part.
+// Stands in for Unity: calls print what they are told; Main does Unity's part.
 using System;
 using System.Linq;
 using static System.Console;
@@ -20,7 +20,8 @@ public class Animator {
 }
 
 public class AudioSource {
-	public void Play() => Write("play ");
+	public bool isPlaying;
+	public void Play() { isPlaying = true; Write("play "); }
 }
 
 public class MonoBehaviour {

@@ -35,7 +35,7 @@ public partial class animate : MonoBehaviour {
 
         if (Input.GetKey(KeyCode.W))
         {
-			noise1.Play();
+			if (!noise1.isPlaying) noise1.Play();
             speedfloat += 0.1f;
         }
         else {
@@ -45,7 +45,7 @@ public partial class animate : MonoBehaviour {
         }
 		
 		if (Input.GetKey(KeyCode.S)) {
-			noise1.Play();
+			if (!noise1.isPlaying) noise1.Play();
 			speedfloat1 += 0.1f;
 		}
 		else {
